@@ -1,5 +1,3 @@
-using Sailor.AI.Integration.Contracts;
-
 namespace Sailor.AI.Dto.Integrations;
 
 /// <summary>
@@ -13,4 +11,4 @@ public sealed record EmbeddedSessionResponseDto(
     Guid ChatId,
     Guid InstanceId,
     EmbeddedSessionUserDto User,
-    ExternalCredentialLeaseReference CredentialLease = null);
+    EmbeddedSessionLeaseDto CredentialLease = null);
