@@ -59,13 +59,13 @@ namespace Sailor.AI.Dto.FileType
 
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
-            // Null fails here, while empty or whitespace text passes just below.
+            // Null fails here, and so do empty and whitespace-only text just below.
             if (value is null) return new ValidationResult("Value is Required.", new[] { validationContext.MemberName! });
 
             // Checks use the trimmed text, so " name " passes even though the property keeps its
             // spaces.
             var s = value.ToString()?.Trim();
-            if (string.IsNullOrWhiteSpace(s)) return ValidationResult.Success;
+            if (string.IsNullOrWhiteSpace(s)) return new ValidationResult("Value is Required.", new[] { validationContext.MemberName! });
             if (s.Length > MaxLength) return new ValidationResult($"Value can't be longer than {MaxLength} characters.", new[] { validationContext.MemberName! });
 
             // The first character must be a letter or underscore: "_a1" passes, "1a" and "a-b"

@@ -42,7 +42,8 @@ public class ValidationTests
 
     [Theory]
     [InlineData(null, false)]
-    [InlineData("   ", true)]
+    [InlineData("", false)]
+    [InlineData("   ", false)]
     [InlineData("_a1", true)]
     [InlineData("1a", false)]
     [InlineData("a-b", false)]
