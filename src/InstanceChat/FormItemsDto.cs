@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.Json.Serialization;
 using Sailor.AI.Dto.FileType;
 
@@ -39,13 +40,13 @@ namespace Sailor.AI.Dto.InstanceChat
             {
                 // An empty, null or non-numeric Value, or one outside int range, reads as 0, so 0
                 // can't tell a real zero from bad text.
-                if (int.TryParse(Value, out var result)) return result;
+                if (int.TryParse(Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var result)) return result;
                 return 0;
             }
             set
             {
                 // Writing replaces Value with the number's text, e.g. 42 becomes "42".
-                Value = value.ToString();
+                Value = value.ToString(CultureInfo.InvariantCulture);
             }
         }
 

@@ -49,6 +49,21 @@ public class CultureAndJsonTests
 
         Assert.DoesNotContain("NumberValue", JsonSerializer.Serialize(item));
         Assert.DoesNotContain("NumberValue", Newtonsoft.Json.JsonConvert.SerializeObject(item));
+
+        // A negative number keeps its value under an Arabic request culture.
+        var original = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("ar-SA");
+            item.Value = "-5";
+            Assert.Equal(-5, item.NumberValue);
+            item.NumberValue = -7;
+            Assert.Equal("-7", item.Value);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = original;
+        }
     }
 
     [Fact]
